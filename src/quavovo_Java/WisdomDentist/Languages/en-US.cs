@@ -1,3 +1,5 @@
+[assembly: WisdomDentist.Languages.AssemblyLanguage("English")]
+
 namespace WisdomDentist.Languages
 {
     /// <summary>
