@@ -37,7 +37,7 @@ namespace WisdomDentist.Languages
             get
             {
                 return "English";
-                }
+            }
         }
 
         static Language()
